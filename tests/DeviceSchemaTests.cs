@@ -1,6 +1,5 @@
 using Device;
 using Google.Protobuf;
-using Google.Protobuf.Reflection;
 
 public class DeviceSchemaTests
 {
